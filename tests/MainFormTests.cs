@@ -2,6 +2,7 @@ using Xunit;
 
 namespace RenamePro.Tests
 {
+    // The form is shown because PerformClick clicks only a button that can be selected.
     public class MainFormTests
     {
         [Fact]
