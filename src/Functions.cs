@@ -44,8 +44,8 @@ namespace RenamePro
         internal static string GetConfig(string KeyName, string DefaultValue)
         {
             // Registry.GetValue returns DefaultValue when the value name is missing, but null when
-            // the key itself is missing. ToString is then called on that null.
-            return Registry.GetValue(Infomation.RegistryKey, KeyName, DefaultValue).ToString();
+            // the key itself is missing, so DefaultValue is used then too.
+            return (Registry.GetValue(Infomation.RegistryKey, KeyName, DefaultValue) ?? DefaultValue).ToString();
         }
 
         // Mở Dialog chọn thư mục đích.
@@ -54,9 +54,11 @@ namespace RenamePro
             FolderBrowserDialog Open = new FolderBrowserDialog();
             // Lấy thư mục gần đây nhất
             Open.SelectedPath = GetConfig("LastPath", Environment.GetFolderPath(Environment.SpecialFolder.Personal));
-            // The dialog result is ignored. On cancel, SelectedPath keeps the preselected folder,
-            // which is saved and returned as if chosen.
-            Open.ShowDialog();
+            // On cancel, no folder is saved and an empty string is returned.
+            if (Open.ShowDialog() != DialogResult.OK)
+            {
+                return "";
+            }
             // Lưu thư mục gần đây nhất
             WriteConfig("LastPath", Open.SelectedPath);
             return Open.SelectedPath;
@@ -66,8 +68,9 @@ namespace RenamePro
         {
             string Result = "";
             // Each letter in s maps to the letter at the same index in r, so the two arrays must
-            // stay equal in length and aligned. Only lowercase forms are listed, so "Đường"
-            // becomes "Đuong".
+            // stay equal in length and aligned. Only lowercase forms are listed; an uppercase
+            // letter is matched by its lowercase form and stays uppercase, so "Đường" becomes
+            // "Duong".
             char[] s = new char[]
             			    {
             			        'đ',
@@ -88,16 +91,16 @@ namespace RenamePro
             			        'i','i','i','i','i',
             			        'y','y','y','y','y'
             			    };
-            // Characters not in s are copied unchanged, so digits, spaces and uppercase letters
+            // Characters not in s are copied unchanged, so digits, spaces and unaccented letters
             // pass through.
             for (int i = 0; i < str.Length; i++)
             {
                 Char c = Convert.ToChar(str.Substring(i, 1));
                 for (int j = 0; j < s.Length; j++)
                 {
-                    if (s[j] == c)
+                    if (s[j] == Char.ToLower(c))
                     {
-                        c = r[j];
+                        c = Char.IsUpper(c) ? Char.ToUpper(r[j]) : r[j];
                         break;
                     }
                 }
@@ -142,13 +145,13 @@ namespace RenamePro
 
                     try
                     {
-                        // Only IOException is caught, including the one thrown when the
-                        // destination already exists. Each catch overwrites Message.Error, so only
-                        // the last failure is kept.
+                        // IOException, including the one thrown when the destination already exists,
+                        // and UnauthorizedAccessException are caught. Each catch overwrites
+                        // Message.Error, so only the last failure is kept.
                         System.IO.File.Move(SourcePath, DestPath);
                         Bien = true;
                     }
-                    catch (IOException e)
+                    catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
                     {
                         Message.Error = e.Message;
                     }
@@ -200,7 +203,7 @@ namespace RenamePro
                         System.IO.File.Move(SourcePath, DestPath);
                         Bien = true;
                     }
-                    catch (IOException e)
+                    catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
                     {
                         Message.Error = e.Message;
                     }
@@ -237,10 +240,9 @@ namespace RenamePro
                         FileName = File.Name;
                     }
 
-                    // Tokens are split on single spaces and replaced in order. An empty token,
-                    // from an empty charSource or a leading, trailing or doubled space, makes
-                    // String.Replace throw ArgumentException, which is not caught here.
-                    foreach (string texts in charSource.Split(' '))
+                    // Tokens are split on spaces and replaced in order. Empty tokens, from an empty
+                    // charSource or a leading, trailing or doubled space, are skipped.
+                    foreach (string texts in charSource.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
                     {
                         FileName = FileName.Replace(texts, charDest);
                     }
@@ -258,7 +260,7 @@ namespace RenamePro
                         System.IO.File.Move(SourcePath, DestPath);
                         Bien = true;
                     }
-                    catch (IOException e)
+                    catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
                     {
                         Message.Error = e.Message;
                     }
@@ -297,7 +299,7 @@ namespace RenamePro
 
                     // Replacement runs before accent stripping, so tokens in charSource must be
                     // spelled with the accents the original names contain.
-                    foreach (string texts in charSource.Split(' '))
+                    foreach (string texts in charSource.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
                     {
                         FileName = FileName.Replace(texts, charDest);
                     }
@@ -317,7 +319,7 @@ namespace RenamePro
                         System.IO.File.Move(SourcePath, DestPath);
                         Bien = true;
                     }
-                    catch (IOException e)
+                    catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
                     {
                         Message.Error = e.Message;
                     }
@@ -366,7 +368,7 @@ namespace RenamePro
                         // guaranteed to be sorted.
                         NumStart++;
                     }
-                    catch (IOException e)
+                    catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
                     {
                         Message.Error = e.Message;
                     }

@@ -13,7 +13,12 @@ namespace RenamePro
         // Chọn thư mục cần đổi tên
         private void btnBrowse_Click(object sender, EventArgs e)
         {
-            txtFolder.Text = Functions.ShowDialog();
+            // Khi bấm Hủy, giữ thư mục đang chọn
+            string Folder = Functions.ShowDialog();
+            if (Folder != "")
+            {
+                txtFolder.Text = Folder;
+            }
         }
 
         // Đổi tên các file theo tùy chọn

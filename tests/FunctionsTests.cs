@@ -50,25 +50,32 @@ namespace RenamePro.Tests
         {
             string Plain = NewFolder("đường phố ở hà nội.txt");
             string Titled = NewFolder("đường phố ở hà nội.txt");
+            string Upper = NewFolder("ĐƯỜNG Phố.txt");
             Functions.RenamePro(Plain, false);
             Functions.RenamePro(Titled, true);
+            Functions.RenamePro(Upper, false);
             Assert.Equal(new[] { "duong pho o ha noi.txt" }, Names(Plain));
             Assert.Equal(new[] { "Duong Pho O Ha Noi.txt" }, Names(Titled));
+            Assert.Equal(new[] { "DUONG Pho.txt" }, Names(Upper));
         }
 
         [Fact]
         public void ReplacesEachSpaceSeparatedToken()
         {
             string Folder = NewFolder("my_file-copy.txt");
+            string Spaced = NewFolder("my_file-copy.txt");
             Functions.RenamePro(Folder, "_ -copy", " ", false);
+            // Leading, trailing and doubled spaces give empty tokens, which are skipped.
+            Functions.RenamePro(Spaced, " _  -copy ", " ", false);
             Assert.Equal(new[] { "my file .txt" }, Names(Folder));
+            Assert.Equal(new[] { "my file .txt" }, Names(Spaced));
         }
 
         [Fact]
         public void ReplacesBeforeStrippingAccents()
         {
             string Folder = NewFolder("bản_sao đường.txt");
-            Functions.RenamePro(Folder, true, "bản_sao", "anh", true);
+            Functions.RenamePro(Folder, true, "bản_sao  ", "anh", true);
             Assert.Equal(new[] { "Anh Duong.txt" }, Names(Folder));
         }
 
