@@ -96,9 +96,10 @@ namespace RenamePro
             for (int i = 0; i < str.Length; i++)
             {
                 Char c = Convert.ToChar(str.Substring(i, 1));
+                Char Lower = Char.ToLower(c);
                 for (int j = 0; j < s.Length; j++)
                 {
-                    if (s[j] == Char.ToLower(c))
+                    if (s[j] == Lower)
                     {
                         c = Char.IsUpper(c) ? Char.ToUpper(r[j]) : r[j];
                         break;
