@@ -16,7 +16,7 @@ namespace RenamePro
         // Kiểm tra dữ liệu đầu vào
         public static bool CheckTextBox(TextBox textBox, string ControlName, bool Checked)
         {
-            bool Bien = true;
+            bool Result = true;
             // When Checked is false, the box is not validated and the result is true.
             if (Checked == true)
             {
@@ -26,14 +26,14 @@ namespace RenamePro
                     BalloonTip.Show(ControlName + " không được để trống!", ToolTipIcon.Error);
                     textBox.Focus();
                     textBox.ReadOnly = false;
-                    Bien = false;
+                    Result = false;
                 }
                 else
                 {
-                    Bien = true;
+                    Result = true;
                 }
             }
-            return Bien;
+            return Result;
         }
         /// Ghi Config
         internal static void WriteConfig(string KeyName, string Value)
@@ -117,7 +117,7 @@ namespace RenamePro
         /// <returns>True/False</returns>
         public static bool RenamePro(string Folder)
         {
-            bool Bien = false;
+            bool Result = false;
             DirectoryInfo Folders = new DirectoryInfo(Folder);
             foreach (FileInfo File in Folders.GetFiles())
             {
@@ -150,7 +150,7 @@ namespace RenamePro
                         // and UnauthorizedAccessException are caught. Each catch overwrites
                         // Message.Error, so only the last failure is kept.
                         System.IO.File.Move(SourcePath, DestPath);
-                        Bien = true;
+                        Result = true;
                     }
                     catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
                     {
@@ -160,8 +160,8 @@ namespace RenamePro
             }
             // The method returns true whether or not any move succeeded. Failures are reported
             // only through Message.Error.
-            Bien = true;
-            return Bien;
+            Result = true;
+            return Result;
         }
 
         /// <summary>
@@ -172,7 +172,7 @@ namespace RenamePro
         /// <returns>True/False</returns>
         public static bool RenamePro(string Folder, bool TitleCase)
         {
-            bool Bien = false;
+            bool Result = false;
             DirectoryInfo Folders = new DirectoryInfo(Folder);
             foreach (FileInfo File in Folders.GetFiles())
             {
@@ -202,7 +202,7 @@ namespace RenamePro
                     try
                     {
                         System.IO.File.Move(SourcePath, DestPath);
-                        Bien = true;
+                        Result = true;
                     }
                     catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
                     {
@@ -210,8 +210,8 @@ namespace RenamePro
                     }
                 }
             }
-            Bien = true;
-            return Bien;
+            Result = true;
+            return Result;
         }
 
         /// <summary>
@@ -224,7 +224,7 @@ namespace RenamePro
         /// <returns>True/False</returns>
         public static bool RenamePro(string Folder, string charSource, string charDest, bool TitleCase)
         {
-            bool Bien = false;
+            bool Result = false;
             DirectoryInfo Folders = new DirectoryInfo(Folder);
             foreach (FileInfo File in Folders.GetFiles())
             {
@@ -259,7 +259,7 @@ namespace RenamePro
                     try
                     {
                         System.IO.File.Move(SourcePath, DestPath);
-                        Bien = true;
+                        Result = true;
                     }
                     catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
                     {
@@ -267,8 +267,8 @@ namespace RenamePro
                     }
                 }
             }
-            Bien = true;
-            return Bien;
+            Result = true;
+            return Result;
         }
 
         /// <summary>
@@ -281,7 +281,7 @@ namespace RenamePro
         /// <returns>True/False</returns>
         public static bool RenamePro(string Folder, bool Unicode, string charSource, string charDest, bool TitleCase)
         {
-            bool Bien = false;
+            bool Result = false;
             DirectoryInfo Folders = new DirectoryInfo(Folder);
             foreach (FileInfo File in Folders.GetFiles())
             {
@@ -318,7 +318,7 @@ namespace RenamePro
                     try
                     {
                         System.IO.File.Move(SourcePath, DestPath);
-                        Bien = true;
+                        Result = true;
                     }
                     catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
                     {
@@ -326,8 +326,8 @@ namespace RenamePro
                     }
                 }
             }
-            Bien = true;
-            return Bien;
+            Result = true;
+            return Result;
         }
 
         /// <summary>
