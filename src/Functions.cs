@@ -95,7 +95,7 @@ namespace RenamePro
             // pass through.
             for (int i = 0; i < str.Length; i++)
             {
-                Char c = Convert.ToChar(str.Substring(i, 1));
+                Char c = str[i];
                 Char Lower = Char.ToLower(c);
                 for (int j = 0; j < s.Length; j++)
                 {
